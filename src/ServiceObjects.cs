@@ -2,6 +2,140 @@ namespace M4.DataServer {
     
     
     /// <remarks/>
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/CommonObjects", Name="Bar")]
+    [global::System.SerializableAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class  Bar : object, global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [global::System.NonSerializedAttribute()]
+        private global::System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private double CloseField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private global::System.DateTime DateField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private double HighField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private double LowField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private double OpenField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private double VolumeField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public double Close {
+            get {
+                return this.CloseField;
+            }
+            set {
+                if ((this.CloseField.Equals(value) != true)) {
+                    this.CloseField = value;
+                    this.RaisePropertyChanged("Close");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime Date {
+            get {
+                return this.DateField;
+            }
+            set {
+                if ((this.DateField.Equals(value) != true)) {
+                    this.DateField = value;
+                    this.RaisePropertyChanged("Date");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public double High {
+            get {
+                return this.HighField;
+            }
+            set {
+                if ((this.HighField.Equals(value) != true)) {
+                    this.HighField = value;
+                    this.RaisePropertyChanged("High");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public double Low {
+            get {
+                return this.LowField;
+            }
+            set {
+                if ((this.LowField.Equals(value) != true)) {
+                    this.LowField = value;
+                    this.RaisePropertyChanged("Low");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public double Open {
+            get {
+                return this.OpenField;
+            }
+            set {
+                if ((this.OpenField.Equals(value) != true)) {
+                    this.OpenField = value;
+                    this.RaisePropertyChanged("Open");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public double Volume {
+            get {
+                return this.VolumeField;
+            }
+            set {
+                if ((this.VolumeField.Equals(value) != true)) {
+                    this.VolumeField = value;
+                    this.RaisePropertyChanged("Volume");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
     [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/CommonObjects", Name="DataFeed")]
     [global::System.SerializableAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -525,6 +659,32 @@ namespace M4.DataServer {
     }
     
     /// <remarks/>
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/CommonObjects", Name="Periodicity")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    public enum Periodicity : int {
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        Second = 0,
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        Minute = 1,
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        Hour = 2,
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        Day = 3,
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.EnumMemberAttribute()]
+        Week = 4,
+    }
+    
+    /// <remarks/>
     [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/CommonObjects", Name="RequestMessage")]
     [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(SubscribeRequest))]
     [global::System.Runtime.Serialization.KnownTypeAttribute(typeof(LoginRequest))]
@@ -686,6 +846,214 @@ namespace M4.DataServer {
             global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
             if ((propertyChanged != null)) {
                 propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/CommonObjects", Name="SymbolItem")]
+    [global::System.SerializableAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class  SymbolItem : object, global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [global::System.NonSerializedAttribute()]
+        private global::System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DataFeedField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ExchangeField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string SymbolField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string DataFeed {
+            get {
+                return this.DataFeedField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DataFeedField, value) != true)) {
+                    this.DataFeedField = value;
+                    this.RaisePropertyChanged("DataFeed");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Exchange {
+            get {
+                return this.ExchangeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ExchangeField, value) != true)) {
+                    this.ExchangeField = value;
+                    this.RaisePropertyChanged("Exchange");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Symbol {
+            get {
+                return this.SymbolField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SymbolField, value) != true)) {
+                    this.SymbolField = value;
+                    this.RaisePropertyChanged("Symbol");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/CommonObjects", Name="Tick")]
+    [global::System.SerializableAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class  Tick : object, global::System.ComponentModel.INotifyPropertyChanged, global::System.Runtime.Serialization.IExtensibleDataObject {
+        
+        [global::System.NonSerializedAttribute()]
+        private global::System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private global::System.DateTime DateField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private double PriceField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SymbolItem SymbolField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private double VolumeField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public global::System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.DateTime Date {
+            get {
+                return this.DateField;
+            }
+            set {
+                if ((this.DateField.Equals(value) != true)) {
+                    this.DateField = value;
+                    this.RaisePropertyChanged("Date");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public double Price {
+            get {
+                return this.PriceField;
+            }
+            set {
+                if ((this.PriceField.Equals(value) != true)) {
+                    this.PriceField = value;
+                    this.RaisePropertyChanged("Price");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public SymbolItem Symbol {
+            get {
+                return this.SymbolField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SymbolField, value) != true)) {
+                    this.SymbolField = value;
+                    this.RaisePropertyChanged("Symbol");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public double Volume {
+            get {
+                return this.VolumeField;
+            }
+            set {
+                if ((this.VolumeField.Equals(value) != true)) {
+                    this.VolumeField = value;
+                    this.RaisePropertyChanged("Volume");
+                }
+            }
+        }
+        
+        /// <remarks/>
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <remarks/>
+        protected void RaisePropertyChanged(string propertyName) {
+            global::System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/CommonObjects", Name="UnsubscribeRequest")]
+    [global::System.SerializableAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
+    public partial class  UnsubscribeRequest : RequestMessage {
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private SymbolItem SymbolField;
+
+        /// <remarks/>
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public SymbolItem Symbol {
+            get {
+                return this.SymbolField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SymbolField, value) != true)) {
+                    this.SymbolField = value;
+                    this.RaisePropertyChanged("Symbol");
+                }
             }
         }
     }
